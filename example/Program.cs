@@ -26,7 +26,7 @@ static class Program
 		for (int second = 1; second <= 60; second++)
 		{
 			Engine.Play(1);
-			Console.WriteLine($"{second}s {walker.GetComponent<tk2dSpriteAnimator>().clip} {walker.tag} {walker.GetComponent<tk2dSprite>().FlipX} {walker.transform.position.x:F2}, {logo.localScale.x:F2} {logo.localScale.y:F2}");
+			Console.WriteLine($"{second}s {walker.GetComponent<tk2dSpriteAnimator>().clip} {walker.tag} {walker.transform.position.x:F2}, {logo.localScale.x:F2} {logo.localScale.y:F2}");
 		}
 	}
 }

@@ -1,4 +1,4 @@
-// Small working replacement for iTween: linear tweens, run frame by frame; a new one takes over.
+// Small working replacement for iTween: linear tweens; a new one takes over.
 using System.Collections;
 using System.Linq;
 using UnityEngine;
