@@ -10,7 +10,7 @@ public class ZoomInOutEffectScript : MonoBehaviour
 
     void Start()
     {
-        StartCoroutine(fun1());
+        StartCoroutine(StretchWide());
     }
 
     void Update()
@@ -18,21 +18,21 @@ public class ZoomInOutEffectScript : MonoBehaviour
       
     }
 
-    IEnumerator fun1()
+    IEnumerator StretchWide()
     {
-        // Targets are absolute scales around 1: x = 0.1 gives width 1.1 here and 0.9 in fun2.
+        // Targets are absolute scales around 1: x = 0.1 gives width 1.1 here and 0.9 in StretchTall.
         iTween.ScaleTo(gameObject, iTween.Hash("x", 1f + x, "y", 1f - y, "time", time, "easeType", iTween.EaseType.linear));
         yield return new WaitForSeconds(time);
-        // Waiting the full tween time, then ping-ponging with fun2, repeats forever.
-        StartCoroutine(fun2());
+        // Waiting the full tween time, then ping-ponging with StretchTall, repeats forever.
+        StartCoroutine(StretchTall());
     }
 
 
-    IEnumerator fun2()
+    IEnumerator StretchTall()
     {
         iTween.ScaleTo(gameObject, iTween.Hash("x", 1f - x, "y", 1f + y, "time", time, "easeType", iTween.EaseType.linear));
         yield return new WaitForSeconds(time);
-        StartCoroutine(fun1());
+        StartCoroutine(StretchWide());
     }
 
 }
